@@ -28,8 +28,7 @@ namespace WL
 		/// </summary>
 		public override object GetDelegate()
 		{
-			System.EventHandler<FastColoredTextBoxNS.TextChangedEventArgs> wlDelegate = new System.EventHandler<FastColoredTextBoxNS.TextChangedEventArgs>(this.fWLDelegate);
-			return wlDelegate;
+			return new System.EventHandler<FastColoredTextBoxNS.TextChangedEventArgs>(this.fWLDelegate);
 		}
 		
 	}
@@ -48,8 +47,7 @@ namespace WL
 		
 		public override object GetDelegate()
 		{
-			System.EventHandler<FastColoredTextBoxNS.TextChangingEventArgs> wlDelegate = new System.EventHandler<FastColoredTextBoxNS.TextChangingEventArgs>(this.fWLDelegate);
-			return wlDelegate;
+			return new System.EventHandler<FastColoredTextBoxNS.TextChangingEventArgs>(this.fWLDelegate);
 		}
 		
 	}
@@ -71,8 +69,7 @@ namespace WL
 		
 		public override object GetDelegate()
 		{
-			System.EventHandler wlDelegate = new System.EventHandler(this.fWLDelegate);
-			return wlDelegate;
+			return new System.EventHandler(this.fWLDelegate);
 		}
 		
 	}
@@ -91,8 +88,7 @@ namespace WL
 		
 		public override object GetDelegate()
 		{
-			System.Windows.Forms.KeyEventHandler wlDelegate = new System.Windows.Forms.KeyEventHandler(this.fWLDelegate);
-			return wlDelegate;
+			return new System.Windows.Forms.KeyEventHandler(this.fWLDelegate);
 		}
 		
 	}
@@ -115,8 +111,7 @@ namespace WL
 		
 		public override object GetDelegate()
 		{
-			System.Windows.Forms.KeyPressEventHandler wlDelegate = new System.Windows.Forms.KeyPressEventHandler(this.fWLDelegate);
-			return wlDelegate;
+			return new System.Windows.Forms.KeyPressEventHandler(this.fWLDelegate);
 		}
 		
 	}
@@ -135,8 +130,7 @@ namespace WL
 		
 		public override object GetDelegate()
 		{
-			System.Windows.Forms.MouseEventHandler wlDelegate = new System.Windows.Forms.MouseEventHandler(this.fWLDelegate);
-			return wlDelegate;
+			return new System.Windows.Forms.MouseEventHandler(this.fWLDelegate);
 		}
 		
 	}
